@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 
 /// <summary>
 /// Holds only a link to a hex face; Start and Update are empty, so any behaviour comes from code
