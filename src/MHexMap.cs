@@ -1367,24 +1367,24 @@ public class MHexMap : HexMap
 	
 	/// <summary>
 	/// Marks ridge lines on chosen hex faces through the multi-sheet map, using this sheet's id.
-	/// The return values of all but the last call are discarded, so only that last result reaches
-	/// the caller.
+	/// A failure of any call reaches the caller.
 	/// </summary>
 	public override bool GenerateRidges(MultiSheetHexMap theMultiSheetHexMap)
 	{
-		theMultiSheetHexMap.MakeHexFaceRidge(id,6,14,3,5);
-		theMultiSheetHexMap.MakeHexFaceRidge(id,16,4,3,11);
-		theMultiSheetHexMap.MakeHexFaceRidge(id,16,25,2,11);
-		theMultiSheetHexMap.MakeHexFaceRidge(id,20,9,2,6);
-		theMultiSheetHexMap.MakeHexFaceRidge(id,22,12,3,14);
-		theMultiSheetHexMap.MakeHexFaceRidge(id,33,25,3,14);
-		theMultiSheetHexMap.MakeHexFaceRidge(id,34,23,3,14);
+		bool foundError = false;
+		foundError |= theMultiSheetHexMap.MakeHexFaceRidge(id,6,14,3,5);
+		foundError |= theMultiSheetHexMap.MakeHexFaceRidge(id,16,4,3,11);
+		foundError |= theMultiSheetHexMap.MakeHexFaceRidge(id,16,25,2,11);
+		foundError |= theMultiSheetHexMap.MakeHexFaceRidge(id,20,9,2,6);
+		foundError |= theMultiSheetHexMap.MakeHexFaceRidge(id,22,12,3,14);
+		foundError |= theMultiSheetHexMap.MakeHexFaceRidge(id,33,25,3,14);
+		foundError |= theMultiSheetHexMap.MakeHexFaceRidge(id,34,23,3,14);
 		// Hex 36,23 appears twice with different third arguments, so each call marks a separate
 		// ridge entry on the same hex.
-		theMultiSheetHexMap.MakeHexFaceRidge(id,36,23,2,14);
-		theMultiSheetHexMap.MakeHexFaceRidge(id,36,23,3,14);
-		theMultiSheetHexMap.MakeHexFaceRidge(id,36,24,2,14);
+		foundError |= theMultiSheetHexMap.MakeHexFaceRidge(id,36,23,2,14);
+		foundError |= theMultiSheetHexMap.MakeHexFaceRidge(id,36,23,3,14);
+		foundError |= theMultiSheetHexMap.MakeHexFaceRidge(id,36,24,2,14);
 		
-		return theMultiSheetHexMap.MakeHexFaceRidge(id,38,25,1,14);		
+		return theMultiSheetHexMap.MakeHexFaceRidge(id,38,25,1,14) || foundError;		
 	}
 }

@@ -261,7 +261,7 @@ public class Map2W : Map
             float fourW2837X = 0.0f;
             float fourW2837Z = 0.0f;
             // Work out the origin of Hex 2837 relative to the 2WW Sheet origin at zero, zero
-            errorOccurred = theW2wHexMap.CalcRelativeCoordForHex(16, 34, ref fourW2837Z, ref fourW2837X);
+            errorOccurred |= theW2wHexMap.CalcRelativeCoordForHex(16, 34, ref fourW2837Z, ref fourW2837X);
 
             // Sheet 2WW is the reference for sheet 2WSW, so we just use the relative origin to locate the sheet
             theW2swHexMap.mapXOffset = fourW2837X - relX1105;
@@ -270,12 +270,12 @@ public class Map2W : Map
             float relX1717 = 0.0f;
             float relZ1717 = 0.0f;
             // Work out the Map Offsets for Hex 1717 relative to the 3WN Sheet origin at zero, zero
-            errorOccurred = theW3nHexMap.CalcRelativeCoordForHex(1, 17, ref relZ1717, ref relX1717);
+            errorOccurred |= theW3nHexMap.CalcRelativeCoordForHex(1, 17, ref relZ1717, ref relX1717);
 
             float threeW1533X = 0.0f;
             float threeW1533Z = 0.0f;
             // Work out the origin of Hex 1533 relative to the 2WW Sheet origin at zero, zero
-            errorOccurred = theW2wHexMap.CalcRelativeCoordForHex(30, 1, ref threeW1533Z, ref threeW1533X);
+            errorOccurred |= theW2wHexMap.CalcRelativeCoordForHex(30, 1, ref threeW1533Z, ref threeW1533X);
 
             theW3nHexMap.mapXOffset = threeW1533X - relX1717;
             theW3nHexMap.mapZOffset = threeW1533Z - relZ1717;
@@ -283,12 +283,12 @@ public class Map2W : Map
             float relX1101 = 0.0f;
             float relZ1101 = 0.0f;
             // Work out the Map Offsets for Hex 1101 relative to the 3WS Sheet origin at zero, zero
-            errorOccurred = theW3sHexMap.CalcRelativeCoordForHex(1, 1, ref relZ1101, ref relX1101);
+            errorOccurred |= theW3sHexMap.CalcRelativeCoordForHex(1, 1, ref relZ1101, ref relX1101);
 
             float fourW1633X = 0.0f;
             float fourW1633Z = 0.0f;
             // Work out the origin of Hex 1633 relative to the 2WW Sheet origin at zero, zero
-            errorOccurred = theW2wHexMap.CalcRelativeCoordForHex(30, 18, ref fourW1633Z, ref fourW1633X);
+            errorOccurred |= theW2wHexMap.CalcRelativeCoordForHex(30, 18, ref fourW1633Z, ref fourW1633X);
 
             // Sheet 2WW is the reference for sheet 3WS, so we just use the relative origin to locate the sheet
             theW3sHexMap.mapXOffset = fourW1633X - relX1101;

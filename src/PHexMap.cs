@@ -2462,71 +2462,73 @@ public class PHexMap : HexMap
     *************************************************************************/
     public override bool GenerateRidges(MultiSheetHexMap theMultiSheetHexMap)
     {
+        bool err = false;
+
         /* Hit coordinate - use column, row, startAngle, endAngle. */
-        theMultiSheetHexMap.MakeHexFaceRidge(id, 6, 22, 1, 8);
+        err |= theMultiSheetHexMap.MakeHexFaceRidge(id, 6, 22, 1, 8);
         // Each call names column, row, startAngle and endAngle for one ridge on a hex face. Every
         // hex must already have its face, so this runs after Generate3DMap on all sheets.
         // Coordinates beyond this sheet's edge can be resolved through the multi-sheet map.
-        theMultiSheetHexMap.MakeHexFaceRidge(id, 8, 22, 1, 7);
+        err |= theMultiSheetHexMap.MakeHexFaceRidge(id, 8, 22, 1, 7);
 
-        theMultiSheetHexMap.MakeHexFaceRidge(id, 9, 2, 3, 7);
+        err |= theMultiSheetHexMap.MakeHexFaceRidge(id, 9, 2, 3, 7);
 
-        theMultiSheetHexMap.MakeHexFaceRidge(id, 11, 13, 2, 5);
+        err |= theMultiSheetHexMap.MakeHexFaceRidge(id, 11, 13, 2, 5);
 
-        theMultiSheetHexMap.MakeHexFaceRidge(id, 24, 11, 2, 4);
+        err |= theMultiSheetHexMap.MakeHexFaceRidge(id, 24, 11, 2, 4);
 
-        theMultiSheetHexMap.MakeHexFaceRidge(id, 30, 14, 2, 5);
+        err |= theMultiSheetHexMap.MakeHexFaceRidge(id, 30, 14, 2, 5);
         // The same hex can carry more than one ridge, with a different start value each time.
-        theMultiSheetHexMap.MakeHexFaceRidge(id, 30, 14, 3, 5);
+        err |= theMultiSheetHexMap.MakeHexFaceRidge(id, 30, 14, 3, 5);
 
-        theMultiSheetHexMap.MakeHexFaceRidge(id, 31, 14, 1, 5);
-        theMultiSheetHexMap.MakeHexFaceRidge(id, 31, 14, 2, 5);
+        err |= theMultiSheetHexMap.MakeHexFaceRidge(id, 31, 14, 1, 5);
+        err |= theMultiSheetHexMap.MakeHexFaceRidge(id, 31, 14, 2, 5);
 
-        theMultiSheetHexMap.MakeHexFaceRidge(id, 32, 15, 1, 5);
+        err |= theMultiSheetHexMap.MakeHexFaceRidge(id, 32, 15, 1, 5);
 
-        theMultiSheetHexMap.MakeHexFaceRidge(id, 32, 17, 3, 4);
+        err |= theMultiSheetHexMap.MakeHexFaceRidge(id, 32, 17, 3, 4);
 
-        theMultiSheetHexMap.MakeHexFaceRidge(id, 33, 23, 1, 7);
+        err |= theMultiSheetHexMap.MakeHexFaceRidge(id, 33, 23, 1, 7);
 
-        theMultiSheetHexMap.MakeHexFaceRidge(id, 35, 15, 1, 5);
-        theMultiSheetHexMap.MakeHexFaceRidge(id, 35, 15, 2, 5);
+        err |= theMultiSheetHexMap.MakeHexFaceRidge(id, 35, 15, 1, 5);
+        err |= theMultiSheetHexMap.MakeHexFaceRidge(id, 35, 15, 2, 5);
 
-        theMultiSheetHexMap.MakeHexFaceRidge(id, 48, 18, 3, 6);
+        err |= theMultiSheetHexMap.MakeHexFaceRidge(id, 48, 18, 3, 6);
 
-        theMultiSheetHexMap.MakeHexFaceRidge(id, 50, 25, 1, 6);
+        err |= theMultiSheetHexMap.MakeHexFaceRidge(id, 50, 25, 1, 6);
 
-        theMultiSheetHexMap.MakeHexFaceRidge(id, 53, 14, 2, 6);
+        err |= theMultiSheetHexMap.MakeHexFaceRidge(id, 53, 14, 2, 6);
 
-        theMultiSheetHexMap.MakeHexFaceRidge(id, 57, 9, 2, 8);
+        err |= theMultiSheetHexMap.MakeHexFaceRidge(id, 57, 9, 2, 8);
 
-        theMultiSheetHexMap.MakeHexFaceRidge(id, 59, 18, 2, 8);
+        err |= theMultiSheetHexMap.MakeHexFaceRidge(id, 59, 18, 2, 8);
 
-        theMultiSheetHexMap.MakeHexFaceRidge(id, 60, 7, 1, 8);
+        err |= theMultiSheetHexMap.MakeHexFaceRidge(id, 60, 7, 1, 8);
 
-        theMultiSheetHexMap.MakeHexFaceRidge(id, 61, 11, 3, 6);
+        err |= theMultiSheetHexMap.MakeHexFaceRidge(id, 61, 11, 3, 6);
 
-        theMultiSheetHexMap.MakeHexFaceRidge(id, 64, 11, 1, 7);
+        err |= theMultiSheetHexMap.MakeHexFaceRidge(id, 64, 11, 1, 7);
 
-        theMultiSheetHexMap.MakeHexFaceRidge(id, 64, 16, 3, 9);
+        err |= theMultiSheetHexMap.MakeHexFaceRidge(id, 64, 16, 3, 9);
 
-        theMultiSheetHexMap.MakeHexFaceRidge(id, 65, 16, 1, 9);
+        err |= theMultiSheetHexMap.MakeHexFaceRidge(id, 65, 16, 1, 9);
 
-        theMultiSheetHexMap.MakeHexFaceRidge(id, 67, 6, 1, 9);
+        err |= theMultiSheetHexMap.MakeHexFaceRidge(id, 67, 6, 1, 9);
 
-        theMultiSheetHexMap.MakeHexFaceRidge(id, 71, 3, 3, 8);
+        err |= theMultiSheetHexMap.MakeHexFaceRidge(id, 71, 3, 3, 8);
 
-        theMultiSheetHexMap.MakeHexFaceRidge(id, 71, 11, 1, 9);
+        err |= theMultiSheetHexMap.MakeHexFaceRidge(id, 71, 11, 1, 9);
 
-        theMultiSheetHexMap.MakeHexFaceRidge(id, 72, 8, 3, 9);
+        err |= theMultiSheetHexMap.MakeHexFaceRidge(id, 72, 8, 3, 9);
 
-        theMultiSheetHexMap.MakeHexFaceRidge(id, 72, 23, 1, 7);
+        err |= theMultiSheetHexMap.MakeHexFaceRidge(id, 72, 23, 1, 7);
 
-        theMultiSheetHexMap.MakeHexFaceRidge(id, 73, 11, 1, 10);
+        err |= theMultiSheetHexMap.MakeHexFaceRidge(id, 73, 11, 1, 10);
 
-        theMultiSheetHexMap.MakeHexFaceRidge(id, 74, 5, 1, 9);
+        err |= theMultiSheetHexMap.MakeHexFaceRidge(id, 74, 5, 1, 9);
 
-        // Only this last call's result is returned. The results of the earlier calls are dropped.
-        return(theMultiSheetHexMap.MakeHexFaceRidge(id, 75, 5, 1, 10));
+        // A failure of any call is returned.
+        return(theMultiSheetHexMap.MakeHexFaceRidge(id, 75, 5, 1, 10) || err);
     }
 
 }

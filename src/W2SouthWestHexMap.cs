@@ -578,25 +578,26 @@ public class W2SouthWestHexMap : HexMap
 	
 	/// <summary>
 	/// Every ridge goes through the multi-sheet map, so this must run after AddSheet and after
-	/// faces are linked to locations. Only the last call's result is returned.
+	/// faces are linked to locations. A failure of any call is returned.
 	/// </summary>
 	public override bool GenerateRidges(MultiSheetHexMap theMultiSheetHexMap)
 	{
 		// need to generate ridges between hexes for stacking
+		bool result = false;
 
-		theMultiSheetHexMap.MakeHexFaceRidge(id, 5, 14, 3, 15);
-		theMultiSheetHexMap.MakeHexFaceRidge(id, 6, 8, 2, 12);
-		theMultiSheetHexMap.MakeHexFaceRidge(id, 6, 13, 3, 14);
-		theMultiSheetHexMap.MakeHexFaceRidge(id, 7, 4, 3, 12);
-		theMultiSheetHexMap.MakeHexFaceRidge(id, 11, 2, 2, 13);
-		theMultiSheetHexMap.MakeHexFaceRidge(id, 11, 5, 2, 13);
-		theMultiSheetHexMap.MakeHexFaceRidge(id, 12, 14, 3, 12);
-		theMultiSheetHexMap.MakeHexFaceRidge(id, 13, 6, 2, 12);
-		theMultiSheetHexMap.MakeHexFaceRidge(id, 14, 1, 3, 12);
-		theMultiSheetHexMap.MakeHexFaceRidge(id, 14, 14, 3, 11);
-		theMultiSheetHexMap.MakeHexFaceRidge(id, 16, 5, 2, 14);
+		result |= theMultiSheetHexMap.MakeHexFaceRidge(id, 5, 14, 3, 15);
+		result |= theMultiSheetHexMap.MakeHexFaceRidge(id, 6, 8, 2, 12);
+		result |= theMultiSheetHexMap.MakeHexFaceRidge(id, 6, 13, 3, 14);
+		result |= theMultiSheetHexMap.MakeHexFaceRidge(id, 7, 4, 3, 12);
+		result |= theMultiSheetHexMap.MakeHexFaceRidge(id, 11, 2, 2, 13);
+		result |= theMultiSheetHexMap.MakeHexFaceRidge(id, 11, 5, 2, 13);
+		result |= theMultiSheetHexMap.MakeHexFaceRidge(id, 12, 14, 3, 12);
+		result |= theMultiSheetHexMap.MakeHexFaceRidge(id, 13, 6, 2, 12);
+		result |= theMultiSheetHexMap.MakeHexFaceRidge(id, 14, 1, 3, 12);
+		result |= theMultiSheetHexMap.MakeHexFaceRidge(id, 14, 14, 3, 11);
+		result |= theMultiSheetHexMap.MakeHexFaceRidge(id, 16, 5, 2, 14);
 
-		return theMultiSheetHexMap.MakeHexFaceRidge(id, 18, 2, 3, 14);
+		return theMultiSheetHexMap.MakeHexFaceRidge(id, 18, 2, 3, 14) || result;
 		
 	}  // end of GenerateRidges()
 
