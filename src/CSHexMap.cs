@@ -552,7 +552,7 @@ public class CSHexMap : HexMap
                 // The stack prefab is picked by elevation, so theStackPrefabList must hold at
                 // least as many entries as the highest level used. This sheet goes up to 11, and a
                 // level of 0 or lower would index out of range.
-                GameObject stackPrefab = (GameObject)UnityEngine.Object.Instantiate(((GameObject)theStackPrefabList[hexLoc.level - 1]));
+                GameObject stackPrefab = UnityEngine.Object.Instantiate((GameObject)theStackPrefabList[hexLoc.level - 1]);
                 if ( stackPrefab == null ) {
                     retVal = true;
                 } else {
@@ -563,7 +563,7 @@ public class CSHexMap : HexMap
                 }
             
                 if (!retVal) {
-                    GameObject hexTerrain = (GameObject)UnityEngine.Object.Instantiate(theHexagonPrefab);
+                    GameObject hexTerrain = UnityEngine.Object.Instantiate(theHexagonPrefab);
                     if ( hexTerrain == null ) {
                         retVal = true;
                     } else {
@@ -608,25 +608,25 @@ public class CSHexMap : HexMap
                             // counts up. The six entries follow the mesh's vertex order, so the
                             // indices must not be reordered. Index 3 is the reference corner
                             // itself.
-                            mapUVs[3] = new Vector2((float)worldXCoordPixels/(float)mapPixelsXOriginal, (float)(mapPixelsYOriginal - worldYCoordPixels)/(float)mapPixelsYOriginal);
+                            mapUVs[3] = new Vector2(worldXCoordPixels/mapPixelsXOriginal, (mapPixelsYOriginal - worldYCoordPixels)/mapPixelsYOriginal);
                             // The column step in pixels is 1006 - 894 = 112. Corners sit at -1/3,
                             // 0, 2/3 and 1 of that step, and at 0, 1/2 and 1 of the 128.75-pixel
                             // height, which gives the six hexagon vertices.
                             worldXPixelsCalc = worldXCoordPixels + ( ( (refHexBXPixelsOffsetOriginal - refHexAXPixelsOffsetOriginal) * 2 )/3 );
                             worldZPixelsCalc = ( worldYCoordPixels);
-                            mapUVs[0] = new Vector2((float)worldXPixelsCalc/(float)mapPixelsXOriginal, (float)(mapPixelsYOriginal - worldZPixelsCalc)/(float)mapPixelsYOriginal);
+                            mapUVs[0] = new Vector2(worldXPixelsCalc/mapPixelsXOriginal, (mapPixelsYOriginal - worldZPixelsCalc)/mapPixelsYOriginal);
                             worldXPixelsCalc = worldXCoordPixels + ( (refHexBXPixelsOffsetOriginal - refHexAXPixelsOffsetOriginal) );
                             worldZPixelsCalc = ( worldYCoordPixels + (refHexHeightPixelsOriginal/2));
-                            mapUVs[1] = new Vector2((float)worldXPixelsCalc/(float)mapPixelsXOriginal, (float)(mapPixelsYOriginal - worldZPixelsCalc)/(float)mapPixelsYOriginal);
+                            mapUVs[1] = new Vector2(worldXPixelsCalc/mapPixelsXOriginal, (mapPixelsYOriginal - worldZPixelsCalc)/mapPixelsYOriginal);
                             worldXPixelsCalc = worldXCoordPixels + ( ( (refHexBXPixelsOffsetOriginal - refHexAXPixelsOffsetOriginal) * 2 )/3 );
                             worldZPixelsCalc = ( worldYCoordPixels + refHexHeightPixelsOriginal );
-                            mapUVs[2] = new Vector2((float)worldXPixelsCalc/(float)mapPixelsXOriginal, (float)(mapPixelsYOriginal - worldZPixelsCalc)/(float)mapPixelsYOriginal);
+                            mapUVs[2] = new Vector2(worldXPixelsCalc/mapPixelsXOriginal, (mapPixelsYOriginal - worldZPixelsCalc)/mapPixelsYOriginal);
                             worldXPixelsCalc = worldXCoordPixels;
                             worldZPixelsCalc = ( worldYCoordPixels + refHexHeightPixelsOriginal );
-                            mapUVs[4] = new Vector2((float)worldXPixelsCalc/(float)mapPixelsXOriginal, (float)(mapPixelsYOriginal - worldZPixelsCalc)/(float)mapPixelsYOriginal);
+                            mapUVs[4] = new Vector2(worldXPixelsCalc/mapPixelsXOriginal, (mapPixelsYOriginal - worldZPixelsCalc)/mapPixelsYOriginal);
                             worldXPixelsCalc = worldXCoordPixels - ( (refHexBXPixelsOffsetOriginal - refHexAXPixelsOffsetOriginal)/3 );
                             worldZPixelsCalc = ( worldYCoordPixels + refHexHeightPixelsOriginal/2);
-                            mapUVs[5] = new Vector2((float)worldXPixelsCalc/(float)mapPixelsXOriginal, (float)(mapPixelsYOriginal - worldZPixelsCalc)/(float)mapPixelsYOriginal);
+                            mapUVs[5] = new Vector2(worldXPixelsCalc/mapPixelsXOriginal, (mapPixelsYOriginal - worldZPixelsCalc)/mapPixelsYOriginal);
                         
                             // The mesh property returns a per-object copy, so setting UVs here
                             // changes only this hex face and leaves the shared mesh alone.

@@ -1099,7 +1099,7 @@ public class MHexMap : HexMap
 				// The level selects the column prefab. Level 1 uses index 0, so a level of 0 or
 				// one above the list count fails here with an index error rather than setting
 				// foundError.
-				GameObject theStackInstance = UnityEngine.Object.Instantiate((GameObject)theStackPrefabList[((int)hexLoc.level)-1]);
+				GameObject theStackInstance = UnityEngine.Object.Instantiate((GameObject)theStackPrefabList[hexLoc.level-1]);
 				if (theStackInstance == null) foundError = true;
 				else
 				{
@@ -1119,7 +1119,7 @@ public class MHexMap : HexMap
 					{
 						// The face sits 0.01 above the level value, so it is drawn just above the
 						// top of its column.
-						hexObject.transform.position = new Vector3(zc,((float)(hexLoc.level))+0.01f,xc);
+						hexObject.transform.position = new Vector3(zc,hexLoc.level+0.01f,xc);
 						hexObject.transform.Rotate(0, 0, 90);
 						
 						//hexObject has an interface component
@@ -1213,10 +1213,10 @@ public class MHexMap : HexMap
 			if (!foundError && theBaseObject != null)
 			{
 				// Row span of the sheet: 25 * 6.93 = 173.25.
-				float mapXMax = (float)(maxRow-firstRow+1) * refHexHeight; //We could hardcode this, but this is more flexible.
+				float mapXMax = (maxRow-firstRow+1) * refHexHeight; //We could hardcode this, but this is more flexible.
 				// Column span of the sheet: 38 * 6 + 2 = 230. The extra third of a step covers the
 				// last column's far corner.
-				float mapZMax = (float)(lastColumn-firstColumn+1)*(refHexBXOffset - refHexAXOffset) + (refHexBXOffset - refHexAXOffset) / 3; //We could hardcode this, but this is more flexible.
+				float mapZMax = (lastColumn-firstColumn+1)*(refHexBXOffset - refHexAXOffset) + (refHexBXOffset - refHexAXOffset) / 3; //We could hardcode this, but this is more flexible.
 
 				// Translate is relative and in world space, so the base object must start at the
 				// origin, and calling this again moves it again. With zero offsets it moves by

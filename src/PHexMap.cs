@@ -48,7 +48,7 @@ public class PHexMap : HexMap
         refHexAXPixelsOffsetOriginal = 3967;
         refHexAYPixelsOffsetOriginal = 1454;
         // 6 world units per column, so for column 37 this is 6 * 36 = 216.
-        refHexAXOffset = (float)(6 * (refHexAColumn - 1));
+        refHexAXOffset = 6 * (refHexAColumn - 1);
         // Row 12 gives 6.93 * 11 + 3.465 = 79.695. The extra half hex height, 3.465, is the row
         // shift odd column 37 gets relative to its even neighbour.
         refHexAYOffset = (float)(6.93 * (refHexARow - 1) + 3.465);
@@ -58,7 +58,7 @@ public class PHexMap : HexMap
         refHexBYPixelsOffsetOriginal = 1392;
         // Column 38 gives 6 * 37 = 222. All later code uses refHexBXOffset - refHexAXOffset = 6 as
         // the world width of one column step.
-        refHexBXOffset = (float)(6 * (refHexBColumn - 1));
+        refHexBXOffset = 6 * (refHexBColumn - 1);
         // Hex B is in even column 38, so it has no half-hex shift: 6.93 * 11 = 76.23. This matches
         // 79.695 - 3.465 as computed for column 38 in Generate3DMap.
         refHexBYOffset = (float)(6.93 * (refHexBRow - 1));
@@ -2033,13 +2033,13 @@ public class PHexMap : HexMap
                 // equals hex B's offsets.
                 if ((hexLoc.column % 2 == 0) && (refHexAColumn % 2 == 1))
                 {
-                    offsetByHex = (float)(refHexHeight / 2) * -1.0f;
+                    offsetByHex = (refHexHeight / 2) * -1.0f;
                 }
                 else if ((hexLoc.column % 2 == 1) && (refHexAColumn % 2 == 0))
                 {
                     // This branch applies only if the reference column is even. With column 37 it
                     // is never taken.
-                    offsetByHex = (float)(refHexHeight / 2);
+                    offsetByHex = (refHexHeight / 2);
                 }
                 
                 // Each column adds one column step, 6. Rows add refHexHeight, 6.93.
@@ -2047,9 +2047,9 @@ public class PHexMap : HexMap
                 zPos = refHexAYOffset + rowDiff * refHexHeight + offsetByHex;
 
                 /* Offset the map. */
-                xPos += (float)(refHexBXOffset - refHexAXOffset)/3.0f;
+                xPos += (refHexBXOffset - refHexAXOffset)/3.0f;
                 // A half-hex shift of 3.465 so that row 1 does not start below zero.
-                zPos += (float)(refHexHeight) / 2.0f;
+                zPos += refHexHeight / 2.0f;
 
                 // The names are crossed on purpose. xPos ends up on world z and zPos on world x,
                 // so mapXOffset moves along world x like the base and panel translations below.
@@ -2058,7 +2058,7 @@ public class PHexMap : HexMap
 
                 // There is one stack prefab per level, indexed from zero. The list holds
                 // GameObjects, and an index at or past its count throws instead of setting err.
-                GameObject stackObj = (GameObject)UnityEngine.Object.Instantiate((GameObject)theStackPrefabList[hexLoc.level-1]);
+                GameObject stackObj = UnityEngine.Object.Instantiate((GameObject)theStackPrefabList[hexLoc.level-1]);
 
                 if (stackObj == null)
                 {
@@ -2079,7 +2079,7 @@ public class PHexMap : HexMap
                 if (!err)
                 {
                     /* Generate a hexagon. */
-                    GameObject hexObj = (GameObject)UnityEngine.Object.Instantiate(theHexagonPrefab);
+                    GameObject hexObj = UnityEngine.Object.Instantiate(theHexagonPrefab);
                     if (hexObj == null)
                     {
                         err = true;
@@ -2145,11 +2145,11 @@ public class PHexMap : HexMap
                             // minus half of 124.75, or -62.375.
                             if ((hexLoc.column % 2 == 0) && (refHexAColumn % 2 == 1))
                             {
-                                pixelYOffset = (float)refHexHeightPixelsOriginal / 2.0f * -1.0f;
+                                pixelYOffset = refHexHeightPixelsOriginal / 2.0f * -1.0f;
                             }
                             else if ((hexLoc.column % 2 == 1) && (refHexAColumn % 2 == 0))
                             {
-                                pixelYOffset = (float)refHexHeightPixelsOriginal / 2.0f;
+                                pixelYOffset = refHexHeightPixelsOriginal / 2.0f;
                             }
 
 
@@ -2157,11 +2157,11 @@ public class PHexMap : HexMap
                             // pixelY = 1454 + 0 - 62.375 = 1391.625. This is close to the measured
                             // 1392 for hex B.
                             pixelX = refHexAXPixelsOffsetOriginal + colDiff * (refHexBXPixelsOffsetOriginal - refHexAXPixelsOffsetOriginal);
-                            pixelY = refHexAYPixelsOffsetOriginal + rowDiff * (float)refHexHeightPixelsOriginal + pixelYOffset;
+                            pixelY = refHexAYPixelsOffsetOriginal + rowDiff * refHexHeightPixelsOriginal + pixelYOffset;
 
                             /* Upper right coordinate */
-                            newUVs[3] = new Vector2(pixelX / (float)mapPixelsXOriginal,
-                                                    (float)(mapPixelsYOriginal - pixelY) / (float)mapPixelsYOriginal);
+                            newUVs[3] = new Vector2(pixelX / mapPixelsXOriginal,
+                                                    (mapPixelsYOriginal - pixelY) / mapPixelsYOriginal);
                         
                         
                             // The corners are measured from the anchor in fractions of the 108
@@ -2170,60 +2170,60 @@ public class PHexMap : HexMap
                             // into slots 0, 1, 2, 4 and 5. The slot numbers must follow the vertex
                             // order of the hexagon prefab's mesh. Reordering them maps the wrong
                             // part of the scan onto the face.
-                            pixelXOffset = (float)(refHexBXPixelsOffsetOriginal - refHexAXPixelsOffsetOriginal) * 2.0f/3.0f;
+                            pixelXOffset = (refHexBXPixelsOffsetOriginal - refHexAXPixelsOffsetOriginal) * 2.0f/3.0f;
                             pixelYOffset = 0.0f;
 
                             /* Top coordinate */
                             pixelXWidthOffset = pixelX + pixelXOffset;
                             pixelYWidthOffset = pixelY + pixelYOffset;
 
-                            newUVs[0] = new Vector2(pixelXWidthOffset / (float)mapPixelsXOriginal,
-                                                (float)(mapPixelsYOriginal - pixelYWidthOffset) / (float)mapPixelsYOriginal);
+                            newUVs[0] = new Vector2(pixelXWidthOffset / mapPixelsXOriginal,
+                                                (mapPixelsYOriginal - pixelYWidthOffset) / mapPixelsYOriginal);
                         
-                            pixelXOffset = (float)(refHexBXPixelsOffsetOriginal - refHexAXPixelsOffsetOriginal);
-                            pixelYOffset = (float)refHexHeightPixelsOriginal / 2.0f;
+                            pixelXOffset = (refHexBXPixelsOffsetOriginal - refHexAXPixelsOffsetOriginal);
+                            pixelYOffset = refHexHeightPixelsOriginal / 2.0f;
 
                             /* Upper left coordinate */
                          
                             pixelXWidthOffset = pixelX + pixelXOffset;
                             pixelYWidthOffset = pixelY + pixelYOffset;
 
-                            newUVs[1] = new Vector2(pixelXWidthOffset / (float)mapPixelsXOriginal,
-                                                    (float)(mapPixelsYOriginal - pixelYWidthOffset) / (float)mapPixelsYOriginal);
+                            newUVs[1] = new Vector2(pixelXWidthOffset / mapPixelsXOriginal,
+                                                    (mapPixelsYOriginal - pixelYWidthOffset) / mapPixelsYOriginal);
                         
-                            pixelXOffset = (float)(refHexBXPixelsOffsetOriginal - refHexAXPixelsOffsetOriginal) * 2.0f/3.0f;
-                            pixelYOffset = (float)refHexHeightPixelsOriginal;
+                            pixelXOffset = (refHexBXPixelsOffsetOriginal - refHexAXPixelsOffsetOriginal) * 2.0f/3.0f;
+                            pixelYOffset = refHexHeightPixelsOriginal;
 
                             /* Bottom left coordinate. */
                         
                             pixelXWidthOffset = pixelX + pixelXOffset;
                             pixelYWidthOffset = pixelY + pixelYOffset;
 
-                            newUVs[2] = new Vector2(pixelXWidthOffset / (float)mapPixelsXOriginal,
-                                                    (float)(mapPixelsYOriginal - pixelYWidthOffset) / (float)mapPixelsYOriginal);
+                            newUVs[2] = new Vector2(pixelXWidthOffset / mapPixelsXOriginal,
+                                                    (mapPixelsYOriginal - pixelYWidthOffset) / mapPixelsYOriginal);
                         
                             pixelXOffset = 0.0f;
-                            pixelYOffset = (float)refHexHeightPixelsOriginal;
+                            pixelYOffset = refHexHeightPixelsOriginal;
 
                             /* Bottom coordinate. */
                             pixelXWidthOffset = pixelX + pixelXOffset;
                             pixelYWidthOffset = pixelY + pixelYOffset;
 
 
-                            newUVs[4] = new Vector2(pixelXWidthOffset / (float)mapPixelsXOriginal,
-                                                    (float)(mapPixelsYOriginal - pixelYWidthOffset) / (float)mapPixelsYOriginal);
+                            newUVs[4] = new Vector2(pixelXWidthOffset / mapPixelsXOriginal,
+                                                    (mapPixelsYOriginal - pixelYWidthOffset) / mapPixelsYOriginal);
 
                             // Only this corner reaches back behind the anchor, by 36 pixels. This
                             // is why the world position adds 1/3 of a column step.
-                            pixelXOffset = -(float)(refHexBXPixelsOffsetOriginal - refHexAXPixelsOffsetOriginal) / 3.0f;
-                            pixelYOffset = (float)refHexHeightPixelsOriginal / 2.0f;
+                            pixelXOffset = -(refHexBXPixelsOffsetOriginal - refHexAXPixelsOffsetOriginal) / 3.0f;
+                            pixelYOffset = refHexHeightPixelsOriginal / 2.0f;
 
                             /* Bottom right. */
                             pixelXWidthOffset = pixelX + pixelXOffset;
                             pixelYWidthOffset = pixelY + pixelYOffset;
 
-                            newUVs[5] = new Vector2(pixelXWidthOffset / (float)mapPixelsXOriginal,
-                                                    (float)(mapPixelsYOriginal - pixelYWidthOffset) / (float)mapPixelsYOriginal);
+                            newUVs[5] = new Vector2(pixelXWidthOffset / mapPixelsXOriginal,
+                                                    (mapPixelsYOriginal - pixelYWidthOffset) / mapPixelsYOriginal);
 
 
 
@@ -2251,9 +2251,9 @@ public class PHexMap : HexMap
             {
 
                 // This covers 25 rows plus the half-hex shift: 25 * 6.93 + 3.465 = 176.715.
-                float mapVertLength = (float)(maxRow - firstRow + 1) * refHexHeight + refHexHeight/2.0f;
+                float mapVertLength = (maxRow - firstRow + 1) * refHexHeight + refHexHeight/2.0f;
                 // This covers 76 columns plus the one-third shift: 76 * 6 + 2 = 458.
-                float mapHorizLength = (float)(lastColumn - firstColumn + 1) * (refHexBXOffset - refHexAXOffset) + (refHexBXOffset - refHexAXOffset)/3.0f;
+                float mapHorizLength = (lastColumn - firstColumn + 1) * (refHexBXOffset - refHexAXOffset) + (refHexBXOffset - refHexAXOffset)/3.0f;
 
                 // Translate is relative to the current position, so calling Generate3DMap twice
                 // moves the base twice. It centres the base at 88.3575 on x and 229 - 2 = 227 on
@@ -2324,20 +2324,20 @@ public class PHexMap : HexMap
 
         if ((column % 2 == 0) && (refHexAColumn % 2 == 1))
         {
-            offsetByHex = (float)(refHexHeight / 2) * -1.0f;
+            offsetByHex = (refHexHeight / 2) * -1.0f;
 
         }
         else if ((column % 2 == 1) && (refHexAColumn % 2 == 0))
         {
-            offsetByHex = (float)(refHexHeight / 2);
+            offsetByHex = (refHexHeight / 2);
         }
 
         xPos = refHexAXOffset + colDiff * (refHexBXOffset - refHexAXOffset);
         yPos = refHexAYOffset + rowDiff * refHexHeight + offsetByHex;
 
         /* Offset the map. */
-        xPos += (float)((refHexBXOffset - refHexAXOffset) / 3.0f);
-        yPos += (float)(refHexHeight) / 2.0f;
+        xPos += (refHexBXOffset - refHexAXOffset) / 3.0f;
+        yPos += refHexHeight / 2.0f;
 
         coordX = xPos;
         coordY = yPos;

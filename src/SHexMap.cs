@@ -573,7 +573,7 @@ public class SHexMap : HexMap {
 				// The stack prefab is picked by elevation, so levels start at 1. The prefab list
 				// must hold at least as many entries as the highest level used on this sheet (6).
 				// A level of 0 would index -1.
-				GameObject TheNewStackObject = (GameObject)GameObject.Instantiate((GameObject)theStackPrefabList[TheHexLocation.level - 1]);
+				GameObject TheNewStackObject = GameObject.Instantiate((GameObject)theStackPrefabList[TheHexLocation.level - 1]);
 				if (TheNewStackObject == null) {
 					TheError = true;
 				} else {
@@ -584,7 +584,7 @@ public class SHexMap : HexMap {
 					TheNewStackObject.transform.Rotate(0.0F, 0.0F, 90.0F);
 				}
 				if (!TheError) {
-					GameObject TheNewHexFaceObject = (GameObject)GameObject.Instantiate(theHexagonPrefab);
+					GameObject TheNewHexFaceObject = GameObject.Instantiate(theHexagonPrefab);
 					if (TheNewHexFaceObject == null) {
 						TheError = true;
 					} else {

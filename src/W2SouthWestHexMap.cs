@@ -364,8 +364,8 @@ public class W2SouthWestHexMap : HexMap
 				coordY += mapXOffset;
 				// Stack height is chosen by elevation; a level of 0 or above the list length
 				// throws.
-				GameObject hexStackObject = (GameObject) Object.Instantiate(
-					((GameObject) theStackPrefabList[aLoc.level - 1]));
+				GameObject hexStackObject = Object.Instantiate(
+					(GameObject) theStackPrefabList[aLoc.level - 1]);
 				if (hexStackObject == null) {
 					result = true;
 				} else {
@@ -373,7 +373,7 @@ public class W2SouthWestHexMap : HexMap
 					hexStackObject.transform.Rotate(0, 0, 90);
 				}
 				if (!result) {
-					GameObject hexObject = (GameObject) Object.Instantiate(theHexagonPrefab);
+					GameObject hexObject = Object.Instantiate(theHexagonPrefab);
 					if (hexObject == null) {
 						result = true;
 					} else {
@@ -417,7 +417,7 @@ public class W2SouthWestHexMap : HexMap
 								              refHexAXPixelsOffsetOriginal));
 							// Pixel rows grow downward on the scan while texture V grows upward,
 							// so each V is (height - y) / height.
-							yOffset = (float) refHexAYPixelsOffsetOriginal +
+							yOffset = refHexAYPixelsOffsetOriginal +
 								(adjRow * refHexHeightPixelsOriginal) + rOffset;
 							// Corner 3 is the reference corner itself; the others sit at 2/3 or
 							// the full column spacing across and half or a full hex height down.

@@ -61,11 +61,11 @@ public class W2WestHexMap : HexMap
 
         // World height of one hex, used as the row step. It also gives the half-hex nudge between
         // odd and even columns: 6.93 / 2 = 3.465.
-        refHexHeight = (float)6.93f;	// original pixel based on non-scaled 1 pixel = 1 relative coordinate grid
+        refHexHeight = 6.93f;	// original pixel based on non-scaled 1 pixel = 1 relative coordinate grid
 
         // Pixel height of one hex on the source image, used in the same roles as refHexHeight but
         // for UVs.
-        refHexHeightPixelsOriginal = (float)130.25f;	// original pixel based on non-scaled 1 pixel = 1 relative coordinate grid
+        refHexHeightPixelsOriginal = 130.25f;	// original pixel based on non-scaled 1 pixel = 1 relative coordinate grid
 
         mapPixelsX = 8192;						// original pixel based on non-scaled 1 pixel = 1 relative coordinate grid
         mapPixelsY = 8192;						// original pixel based on non-scaled 1 pixel = 1 relative coordinate grid
