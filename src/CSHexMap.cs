@@ -536,30 +536,30 @@ public class CSHexMap : HexMap
                 }
 
                 // Calculate related X and Y coords based on column and row
-                worldYCoord = refHexAXOffset + columnDelta * ( refHexBXOffset - refHexAXOffset );
+                worldXCoord = refHexAXOffset + columnDelta * ( refHexBXOffset - refHexAXOffset );
                 worldZCoord = refHexAYOffset + rowDelta * refHexHeight + offsetFix;
 
                 // This moves the point from the hex's reference corner to its middle: one third of
                 // the 6.0 column step across and half the 6.93 height down.
-                worldYCoord += ( refHexBXOffset - refHexAXOffset ) / 3;
+                worldXCoord += ( refHexBXOffset - refHexAXOffset ) / 3;
                 worldZCoord += refHexHeight / 2;
 
                 // The offsets are added crosswise: mapZOffset goes into the value placed in world
                 // Z, and mapXOffset into the value placed in world X. Both are zero here.
-                worldYCoord += mapZOffset;
+                worldXCoord += mapZOffset;
                 worldZCoord += mapXOffset;
 
                 // The stack prefab is picked by elevation, so theStackPrefabList must hold at
                 // least as many entries as the highest level used. This sheet goes up to 11, and a
                 // level of 0 or lower would index out of range.
-                GameObject stackPrefab = UnityEngine.Object.Instantiate((GameObject)theStackPrefabList[hexLoc.level - 1]);
-                if ( stackPrefab == null ) {
+                GameObject stackObject = UnityEngine.Object.Instantiate((GameObject)theStackPrefabList[hexLoc.level - 1]);
+                if ( stackObject == null ) {
                     retVal = true;
                 } else {
                     // World X comes from rows and world Z from columns. The stack stands at height
                     // 0, and its 90-degree Z rotation stands it up in that frame.
-                    stackPrefab.transform.position = new Vector3(worldZCoord, worldXCoord, worldYCoord);
-                    stackPrefab.transform.Rotate(0.0f, 0.0f, 90.0f);
+                    stackObject.transform.position = new Vector3(worldZCoord, worldYCoord, worldXCoord);
+                    stackObject.transform.Rotate(0.0f, 0.0f, 90.0f);
                 }
             
                 if (!retVal) {
@@ -569,7 +569,7 @@ public class CSHexMap : HexMap
                     } else {
                         // The face sits 0.01 above the stack's level height so the two surfaces
                         // never share a plane and flicker.
-                        hexTerrain.transform.position = new Vector3(worldZCoord, hexLoc.level + 0.01f, worldYCoord);
+                        hexTerrain.transform.position = new Vector3(worldZCoord, hexLoc.level + 0.01f, worldXCoord);
                         hexTerrain.transform.Rotate(0.0f,0.0f,90.0f);
 
                         // Set up references
@@ -578,7 +578,7 @@ public class CSHexMap : HexMap
                             hexLoc.hexIntf = hfi;
                             hfi.hexLoc = hexLoc;
                         }
-                        StackInterface si = stackPrefab.GetComponent<StackInterface>();
+                        StackInterface si = stackObject.GetComponent<StackInterface>();
                         if ( si != null ) {
                             si.hexFaceIntf = hfi;
                         }

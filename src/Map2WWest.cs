@@ -90,25 +90,23 @@ public class Map2WWest : Map
 			}
 		}
 		
-		// The object built here is a W2WestHexMap; the W2SouthWestHexMap class in the other file
-		// is not used by this component.
-		W2WestHexMap southWestHexMap = null;
+		W2WestHexMap westHexMap = null;
 		if (!error) {
-			southWestHexMap = new W2WestHexMap();
-			if (southWestHexMap == null) {
+			westHexMap = new W2WestHexMap();
+			if (westHexMap == null) {
 				Debug.Log("Failed to create hex map");
 				error = true;
 			} else {
 				// Every step below returns true on failure and the later steps are skipped after
 				// any failure.
-				if (southWestHexMap.Initialise()) {
+				if (westHexMap.Initialise()) {
 					Debug.Log("Failed to initialise hex map");
 					error = true;
 				} else {
-					if (southWestHexMap.Generate3DMap(stackPrefabList,
-					                                 hexagonPrefab,
-					                                 mapPanelObject,
-					                                 baseObject)) {
+					if (westHexMap.Generate3DMap(stackPrefabList,
+					                            hexagonPrefab,
+					                            mapPanelObject,
+					                            baseObject)) {
 						Debug.Log("Failed to generate 3D map");
 						error = true;
 					}
@@ -116,7 +114,7 @@ public class Map2WWest : Map
 				if (!error) {
 					// The sheet must be registered before neighbours and ridges are built, because
 					// both look hexes up through the multi-sheet map.
-					if (theMultiSheetHexMap.AddSheet(southWestHexMap)) {
+					if (theMultiSheetHexMap.AddSheet(westHexMap)) {
 						error = true;
 					}
 				}
@@ -124,13 +122,13 @@ public class Map2WWest : Map
 		}
 
 		if (!error) {
-			if (southWestHexMap.GenerateAdjHexLocLists(theMultiSheetHexMap)) {
+			if (westHexMap.GenerateAdjHexLocLists(theMultiSheetHexMap)) {
 				error = true;
 			}
 		}
 
 		if (!error) {
-			if (southWestHexMap.GenerateRidges(theMultiSheetHexMap)) {
+			if (westHexMap.GenerateRidges(theMultiSheetHexMap)) {
 				error = true;
 			}
 		}

@@ -561,13 +561,13 @@ public class SHexMap : HexMap {
 				// Column spacing on the board is taken from the gap between the two reference
 				// hexes: 6.0 * 39 - 6.0 * 38 = 6.0 inches per column, so column 26 lands 13 * 6.0
 				// = 78 inches before reference hex A.
-				numYInch = refHexAXOffset + (colDiff * (refHexBXOffset - refHexAXOffset));
+				numXInch = refHexAXOffset + (colDiff * (refHexBXOffset - refHexAXOffset));
 				numZInch = refHexAYOffset + (rowDiff * refHexHeight) + colRowEvenRowOffset;
 				// Center Hexagon
-				numYInch = numYInch + ((refHexBXOffset - refHexAXOffset) / 3.0F);
+				numXInch = numXInch + ((refHexBXOffset - refHexAXOffset) / 3.0F);
 				numZInch = numZInch + (refHexHeight / 2.0F);
 				// Offset hex
-				numYInch = numYInch + mapZOffset;
+				numXInch = numXInch + mapZOffset;
 				numZInch = numZInch + mapXOffset;
 
 				// The stack prefab is picked by elevation, so levels start at 1. The prefab list
@@ -580,7 +580,7 @@ public class SHexMap : HexMap {
 					// The world axes are swapped against the map: the row-derived value goes to
 					// world X and the column-derived value goes to world Z. The stack sits at
 					// height 0.
-					TheNewStackObject.transform.position = new Vector3(numZInch, numXInch, numYInch);
+					TheNewStackObject.transform.position = new Vector3(numZInch, numYInch, numXInch);
 					TheNewStackObject.transform.Rotate(0.0F, 0.0F, 90.0F);
 				}
 				if (!TheError) {
@@ -591,7 +591,7 @@ public class SHexMap : HexMap {
 						// The hex face sits at the top of its stack, at a height equal to the
 						// level. The extra 0.01 lifts it just above the stack so the two surfaces
 						// do not z-fight.
-						TheNewHexFaceObject.transform.position = new Vector3(numZInch, TheHexLocation.level + 0.01F, numYInch);
+						TheNewHexFaceObject.transform.position = new Vector3(numZInch, TheHexLocation.level + 0.01F, numXInch);
 						TheNewHexFaceObject.transform.Rotate(0.0F, 0.0F, 90.0F);
 						// Tell the new Hex Face Object about the HexLocation ArrayList header
 						HexFaceInterface TheNewHexFaceInterface = TheNewHexFaceObject.GetComponent<HexFaceInterface>();

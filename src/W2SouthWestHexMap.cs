@@ -386,14 +386,14 @@ public class W2SouthWestHexMap : HexMap
 						// Links face and location in both directions; GenerateAdjHexLocLists later
 						// finds locations only through this face component, so a hex prefab
 						// without it gets no neighbours.
-						HexFaceInterface anInt = hexObject.GetComponent<HexFaceInterface>();
-						if (anInt != null) {
-							aLoc.hexIntf = anInt;
-							anInt.hexLoc = aLoc;
+						HexFaceInterface anIntf = hexObject.GetComponent<HexFaceInterface>();
+						if (anIntf != null) {
+							aLoc.hexIntf = anIntf;
+							anIntf.hexLoc = aLoc;
 						}
 						StackInterface stackIntf = hexStackObject.GetComponent<StackInterface>();
 						if (stackIntf != null) {
-							stackIntf.hexFaceIntf = anInt;
+							stackIntf.hexFaceIntf = anIntf;
 						}
 						
 						// Six UVs, one per hex corner, map the face to its own hex on the scan.
@@ -532,19 +532,19 @@ public class W2SouthWestHexMap : HexMap
 
 		// Neighbour steps in (column, row), clockwise from the hex above. Odd columns are shifted
 		// down half a hex, so their side neighbours are one row lower than those of even columns.
-		int[] evenRowQ = { 0, 1, 1, 0, -1, -1 };
-		int[] evenRowR = { -1, -1, 0, 1, 0, -1 };
-		int[] oddRowQ = { 0, 1, 1, 0, -1, -1 };
-		int[] oddRowR = { -1, 0, 1, 1, 1, 0 };
+		int[] evenColQ = { 0, 1, 1, 0, -1, -1 };
+		int[] evenColR = { -1, -1, 0, 1, 0, -1 };
+		int[] oddColQ = { 0, 1, 1, 0, -1, -1 };
+		int[] oddColR = { -1, 0, 1, 1, 1, 0 };
 
 		if ((hexLocList != null) && (hexLocList.Count > 0)) {
 			for (int i = 0; i < hexLocList.Count; i++) {
 				HexLocation aHexLoc = (HexLocation) hexLocList[i];
-				int[] qList = evenRowQ;
-				int[] rList = evenRowR;
+				int[] qList = evenColQ;
+				int[] rList = evenColR;
 				if (0 != (aHexLoc.column % 2)) {
-					qList = oddRowQ;
-					rList = oddRowR;
+					qList = oddColQ;
+					rList = oddColR;
 				}
 				ArrayList anAdjLocList = null;
 				for (int j = 0; j < 6; j++) {
@@ -553,11 +553,11 @@ public class W2SouthWestHexMap : HexMap
 					HexLocation adjHexLoc = null;
 					// Neighbours are looked up through the multi-sheet map, so the sheet must be
 					// added there first.
-					HexFaceInterface adjInt = theMultiSheetHexMap.GetHexFaceInterface(id,
-					                                                                  checkHexCol,
-					                                                                  checkHexRow);
-					if (adjInt != null) {
-						adjHexLoc = adjInt.hexLoc;
+					HexFaceInterface adjIntf = theMultiSheetHexMap.GetHexFaceInterface(id,
+					                                                                   checkHexCol,
+					                                                                   checkHexRow);
+					if (adjIntf != null) {
+						adjHexLoc = adjIntf.hexLoc;
 					}
 					if (anAdjLocList == null) {
 						anAdjLocList = new ArrayList();
