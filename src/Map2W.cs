@@ -164,7 +164,7 @@ public class Map2W : Map
                 theW3nHexMap.mapZOffset = 0.0f;
 
                 // Reference hex positions are given in pixels of the original scan (10142 x 8761).
-                // The map texture is 8192 x 8192, so Initialise is expected to rescale them. 3WN
+                // UVs are worked out against that scan size, not the 8192 x 8192 texture. 3WN
                 // and 3WS share X values and differ only in Y, about 4299 px apart.
                 theW3nHexMap.refHexAXPixelsOffsetOriginal = 6665f;
                 theW3nHexMap.refHexAYPixelsOffsetOriginal = 2097f;

@@ -100,8 +100,7 @@ public class MapCS : Map
         if (!fundamentalError)
         {
             fundamentalError =
-            csHexMap.
-            GenerateAdjHexLocLists(theMultiSheetHexMap);
+            csHexMap.GenerateAdjHexLocLists(theMultiSheetHexMap);
         }
 
         if (!fundamentalError)

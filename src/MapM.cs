@@ -125,8 +125,7 @@ public class MapM : Map
         {
             // mHexMap is set here, because reaching this line means every earlier step succeeded.
             fundamentalError =
-            mHexMap.
-            GenerateAdjHexLocLists(theMultiSheetHexMap);
+            mHexMap.GenerateAdjHexLocLists(theMultiSheetHexMap);
         }
 
         if (!fundamentalError)

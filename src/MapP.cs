@@ -98,8 +98,7 @@ public class MapP : Map
         if (!fundamentalError)
         {
             fundamentalError =
-            pHexMap.
-            GenerateAdjHexLocLists(theMultiSheetHexMap);
+            pHexMap.GenerateAdjHexLocLists(theMultiSheetHexMap);
         }
 
         if (!fundamentalError)

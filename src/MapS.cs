@@ -92,8 +92,7 @@ public class MapS : Map
         if (!fundamentalError)
         {
             fundamentalError =
-            sHexMap.
-            GenerateAdjHexLocLists(theMultiSheetHexMap);
+            sHexMap.GenerateAdjHexLocLists(theMultiSheetHexMap);
         }
 
         if (!fundamentalError)

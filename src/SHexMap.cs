@@ -540,7 +540,7 @@ public class SHexMap : HexMap {
 		// Nothing is built when Initialise has not run or produced no hexes. In that case the
 		// method returns false, just as it does on success.
 		if ((hexLocList != null) && (hexLocList.Count > 0) && (theStackPrefabList != null)) {
-			for (int i = 0; (TheError == false) && (TheError != true) && (i < hexLocList.Count); i++) {
+			for (int i = 0; (TheError == false) && (i < hexLocList.Count); i++) {
 				HexLocation TheHexLocation = (HexLocation)(hexLocList[i]);
 				float numXInch = 0.0F;
 				float numYInch = 0.0F;
@@ -637,7 +637,6 @@ public class SHexMap : HexMap {
 							TheUVs[3] = new Vector2((numXUVPixels / mapPixelsXOriginal), ((mapPixelsYOriginal - numYUVPixels) / mapPixelsYOriginal));
 							// Hex 1
 							numXUVPixels = numXUVPixels + ((refHexBXPixelsOffsetOriginal - refHexAXPixelsOffsetOriginal) * 2.0F / 3.0F);
-							numYUVPixels = numYUVPixels;
 							TheUVs[0] = new Vector2((numXUVPixels / mapPixelsXOriginal), ((mapPixelsYOriginal - numYUVPixels) / mapPixelsYOriginal));
 							// Hex 2
 							numXUVPixels = refHexAXPixelsOffsetOriginal + (colDiff * (refHexBXPixelsOffsetOriginal - refHexAXPixelsOffsetOriginal));
